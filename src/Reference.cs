@@ -1056,4 +1056,599 @@ namespace NetLibrary.RateServiceWebReference {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum DayOfWeekType {
+        
+        /// <remarks/>
+        FRI,
+        
+        /// <remarks/>
+        MON,
+        
+        /// <remarks/>
+        SAT,
+        
+        /// <remarks/>
+        SUN,
+        
+        /// <remarks/>
+        THU,
+        
+        /// <remarks/>
+        TUE,
+        
+        /// <remarks/>
+        WED
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum DelayLevelType {
+        
+        /// <remarks/>
+        CITY,
+        
+        /// <remarks/>
+        COUNTRY,
+        
+        /// <remarks/>
+        LOCATION,
+        
+        /// <remarks/>
+        POSTAL_CODE,
+        
+        /// <remarks/>
+        SERVICE_AREA,
+        
+        /// <remarks/>
+        SERVICE_AREA_SPECIAL_SERVICE,
+        
+        /// <remarks/>
+        SPECIAL_SERVICE
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum DelayPointType {
+        
+        /// <remarks/>
+        BROKER,
+        
+        /// <remarks/>
+        DESTINATION,
+        
+        /// <remarks/>
+        ORIGIN,
+        
+        /// <remarks/>
+        ORIGIN_DESTINATION_PAIR,
+        
+        /// <remarks/>
+        PROOF_OF_DELIVERY_POINT
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum CommitmentDelayType {
+        
+        /// <remarks/>
+        HOLIDAY,
+        
+        /// <remarks/>
+        NON_WORKDAY,
+        
+        /// <remarks/>
+        NO_CITY_DELIVERY,
+        
+        /// <remarks/>
+        NO_HOLD_AT_LOCATION,
+        
+        /// <remarks/>
+        NO_LOCATION_DELIVERY,
+        
+        /// <remarks/>
+        NO_SERVICE_AREA_DELIVERY,
+        
+        /// <remarks/>
+        NO_SERVICE_AREA_SPECIAL_SERVICE_DELIVERY,
+        
+        /// <remarks/>
+        NO_SPECIAL_SERVICE_DELIVERY,
+        
+        /// <remarks/>
+        NO_ZIP_DELIVERY,
+        
+        /// <remarks/>
+        WEEKEND,
+        
+        /// <remarks/>
+        WEEKEND_SPECIAL
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum ServiceType {
+        
+        /// <remarks/>
+        EUROPE_FIRST_INTERNATIONAL_PRIORITY,
+        
+        /// <remarks/>
+        FEDEX_1_DAY_FREIGHT,
+        
+        /// <remarks/>
+        FEDEX_2_DAY,
+        
+        /// <remarks/>
+        FEDEX_2_DAY_AM,
+        
+        /// <remarks/>
+        FEDEX_2_DAY_FREIGHT,
+        
+        /// <remarks/>
+        FEDEX_3_DAY_FREIGHT,
+        
+        /// <remarks/>
+        FEDEX_DISTANCE_DEFERRED,
+        
+        /// <remarks/>
+        FEDEX_EXPRESS_SAVER,
+        
+        /// <remarks/>
+        FEDEX_FIRST_FREIGHT,
+        
+        /// <remarks/>
+        FEDEX_FREIGHT_ECONOMY,
+        
+        /// <remarks/>
+        FEDEX_FREIGHT_PRIORITY,
+        
+        /// <remarks/>
+        FEDEX_GROUND,
+        
+        /// <remarks/>
+        FEDEX_NEXT_DAY_AFTERNOON,
+        
+        /// <remarks/>
+        FEDEX_NEXT_DAY_EARLY_MORNING,
+        
+        /// <remarks/>
+        FEDEX_NEXT_DAY_END_OF_DAY,
+        
+        /// <remarks/>
+        FEDEX_NEXT_DAY_FREIGHT,
+        
+        /// <remarks/>
+        FEDEX_NEXT_DAY_MID_MORNING,
+        
+        /// <remarks/>
+        FIRST_OVERNIGHT,
+        
+        /// <remarks/>
+        GROUND_HOME_DELIVERY,
+        
+        /// <remarks/>
+        INTERNATIONAL_ECONOMY,
+        
+        /// <remarks/>
+        INTERNATIONAL_ECONOMY_FREIGHT,
+        
+        /// <remarks/>
+        INTERNATIONAL_FIRST,
+        
+        /// <remarks/>
+        INTERNATIONAL_PRIORITY,
+        
+        /// <remarks/>
+        INTERNATIONAL_PRIORITY_FREIGHT,
+        
+        /// <remarks/>
+        PRIORITY_OVERNIGHT,
+        
+        /// <remarks/>
+        SAME_DAY,
+        
+        /// <remarks/>
+        SAME_DAY_CITY,
+        
+        /// <remarks/>
+        SMART_POST,
+        
+        /// <remarks/>
+        STANDARD_OVERNIGHT
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum ServiceOptionType {
+        
+        /// <remarks/>
+        FEDEX_ONE_RATE,
+        
+        /// <remarks/>
+        FREIGHT_GUARANTEE,
+        
+        /// <remarks/>
+        SATURDAY_DELIVERY,
+        
+        /// <remarks/>
+        SMART_POST_ALLOWED_INDICIA,
+        
+        /// <remarks/>
+        SMART_POST_HUB_ID
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum TransitTimeType {
+        
+        /// <remarks/>
+        EIGHTEEN_DAYS,
+        
+        /// <remarks/>
+        EIGHT_DAYS,
+        
+        /// <remarks/>
+        ELEVEN_DAYS,
+        
+        /// <remarks/>
+        FIFTEEN_DAYS,
+        
+        /// <remarks/>
+        FIVE_DAYS,
+        
+        /// <remarks/>
+        FOURTEEN_DAYS,
+        
+        /// <remarks/>
+        FOUR_DAYS,
+        
+        /// <remarks/>
+        NINETEEN_DAYS,
+        
+        /// <remarks/>
+        NINE_DAYS,
+        
+        /// <remarks/>
+        ONE_DAY,
+        
+        /// <remarks/>
+        SEVENTEEN_DAYS,
+        
+        /// <remarks/>
+        SEVEN_DAYS,
+        
+        /// <remarks/>
+        SIXTEEN_DAYS,
+        
+        /// <remarks/>
+        SIX_DAYS,
+        
+        /// <remarks/>
+        TEN_DAYS,
+        
+        /// <remarks/>
+        THIRTEEN_DAYS,
+        
+        /// <remarks/>
+        THREE_DAYS,
+        
+        /// <remarks/>
+        TWELVE_DAYS,
+        
+        /// <remarks/>
+        TWENTY_DAYS,
+        
+        /// <remarks/>
+        TWO_DAYS,
+        
+        /// <remarks/>
+        UNKNOWN
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum InternationalDocumentContentType {
+        
+        /// <remarks/>
+        DOCUMENTS_ONLY,
+        
+        /// <remarks/>
+        NON_DOCUMENTS
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum RequiredShippingDocumentType {
+        
+        /// <remarks/>
+        CANADIAN_B13A,
+        
+        /// <remarks/>
+        CERTIFICATE_OF_ORIGIN,
+        
+        /// <remarks/>
+        COMMERCIAL_INVOICE,
+        
+        /// <remarks/>
+        INTERNATIONAL_AIRWAY_BILL,
+        
+        /// <remarks/>
+        MAIL_SERVICE_AIRWAY_BILL,
+        
+        /// <remarks/>
+        SHIPPERS_EXPORT_DECLARATION
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum FreightGuaranteeType {
+        
+        /// <remarks/>
+        GUARANTEED_DATE,
+        
+        /// <remarks/>
+        GUARANTEED_MORNING
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum SmartPostIndiciaType {
+        
+        /// <remarks/>
+        MEDIA_MAIL,
+        
+        /// <remarks/>
+        PARCEL_RETURN,
+        
+        /// <remarks/>
+        PARCEL_SELECT,
+        
+        /// <remarks/>
+        PRESORTED_BOUND_PRINTED_MATTER,
+        
+        /// <remarks/>
+        PRESORTED_STANDARD
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum LinearUnits {
+        
+        /// <remarks/>
+        CM,
+        
+        /// <remarks/>
+        IN
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum PageQuadrantType {
+        
+        /// <remarks/>
+        BOTTOM_LEFT,
+        
+        /// <remarks/>
+        BOTTOM_RIGHT,
+        
+        /// <remarks/>
+        TOP_LEFT,
+        
+        /// <remarks/>
+        TOP_RIGHT
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum RelativeVerticalPositionType {
+        
+        /// <remarks/>
+        ABOVE,
+        
+        /// <remarks/>
+        BELOW
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum DocTabContentType {
+        
+        /// <remarks/>
+        BARCODED,
+        
+        /// <remarks/>
+        MINIMUM,
+        
+        /// <remarks/>
+        STANDARD,
+        
+        /// <remarks/>
+        ZONE001
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum DocTabZoneJustificationType {
+        
+        /// <remarks/>
+        LEFT,
+        
+        /// <remarks/>
+        RIGHT
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum BarcodeSymbologyType {
+        
+        /// <remarks/>
+        CODABAR,
+        
+        /// <remarks/>
+        CODE128,
+        
+        /// <remarks/>
+        CODE128B,
+        
+        /// <remarks/>
+        CODE128C,
+        
+        /// <remarks/>
+        CODE128_WIDEBAR,
+        
+        /// <remarks/>
+        CODE39,
+        
+        /// <remarks/>
+        CODE93,
+        
+        /// <remarks/>
+        I2OF5,
+        
+        /// <remarks/>
+        MANUAL,
+        
+        /// <remarks/>
+        PDF417,
+        
+        /// <remarks/>
+        POSTNET,
+        
+        /// <remarks/>
+        QR_CODE,
+        
+        /// <remarks/>
+        UCC128
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum CustomLabelCoordinateUnits {
+        
+        /// <remarks/>
+        MILS,
+        
+        /// <remarks/>
+        PIXELS
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    public enum RotationType {
+        
+        /// <remarks/>
+        LEFT,
+        
+        /// <remarks/>
+        NONE,
+        
+        /// <remarks/>
+        RIGHT,
+        
+        /// <remarks/>
+        UPSIDE_DOWN
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    public class Address : object {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    public class Notification : object {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    public class Distance : object {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    public class FreightServiceCenterDetail : object {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    public class ShippingDocumentFormat : object {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    public class CustomLabelBoxEntry : object {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v16")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    public class CustomLabelBarcodeEntry : object {
+    }
 }
