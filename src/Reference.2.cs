@@ -57,31 +57,31 @@ namespace NetLibrary.RateServiceWebReference {
             }
         }
 
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -193,31 +193,31 @@ namespace NetLibrary.RateServiceWebReference {
             }
         }
 
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -281,31 +281,31 @@ namespace NetLibrary.RateServiceWebReference {
             }
         }
 
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -392,31 +392,31 @@ namespace NetLibrary.RateServiceWebReference {
             }
         }
 
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -467,31 +467,31 @@ namespace NetLibrary.RateServiceWebReference {
             }
         }
 
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -578,31 +578,31 @@ namespace NetLibrary.RateServiceWebReference {
             }
         }
 
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -713,31 +713,31 @@ namespace NetLibrary.RateServiceWebReference {
             }
         }
 
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -788,31 +788,31 @@ namespace NetLibrary.RateServiceWebReference {
             }
         }
 
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -862,31 +862,31 @@ namespace NetLibrary.RateServiceWebReference {
             }
         }
 
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
                     handler2 = propertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
                 } while ((object)propertyChanged != (object)handler2);
             }
         }
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
