@@ -61,22 +61,22 @@ namespace NetLibrary.RateServiceWebReference {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
         }
 
@@ -197,22 +197,22 @@ namespace NetLibrary.RateServiceWebReference {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
         }
 
@@ -285,22 +285,22 @@ namespace NetLibrary.RateServiceWebReference {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
         }
 
@@ -396,22 +396,22 @@ namespace NetLibrary.RateServiceWebReference {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
         }
 
@@ -471,22 +471,22 @@ namespace NetLibrary.RateServiceWebReference {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
         }
 
@@ -582,22 +582,22 @@ namespace NetLibrary.RateServiceWebReference {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
         }
 
@@ -717,22 +717,22 @@ namespace NetLibrary.RateServiceWebReference {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
         }
 
@@ -792,22 +792,22 @@ namespace NetLibrary.RateServiceWebReference {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
         }
 
@@ -866,22 +866,22 @@ namespace NetLibrary.RateServiceWebReference {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
                 do {
-                    handler2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
-                } while ((object)propertyChanged != (object)handler2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(expected, value);
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
+                } while ((object)propertyChanged != (object)expected);
             }
         }
 

@@ -151,23 +151,23 @@ namespace NetLibrary.RateServiceWebReference {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, value2, propertyChanged2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
                 }
-                while ((object)propertyChanged != (object)propertyChanged2);
+                while ((object)propertyChanged != (object)expected);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, value2, propertyChanged2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
                 }
-                while ((object)propertyChanged != (object)propertyChanged2);
+                while ((object)propertyChanged != (object)expected);
             }
         }
         
@@ -234,23 +234,23 @@ namespace NetLibrary.RateServiceWebReference {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, value2, propertyChanged2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
                 }
-                while ((object)propertyChanged != (object)propertyChanged2);
+                while ((object)propertyChanged != (object)expected);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, value2, propertyChanged2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
                 }
-                while ((object)propertyChanged != (object)propertyChanged2);
+                while ((object)propertyChanged != (object)expected);
             }
         }
         
@@ -429,23 +429,23 @@ namespace NetLibrary.RateServiceWebReference {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, value2, propertyChanged2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
                 }
-                while ((object)propertyChanged != (object)propertyChanged2);
+                while ((object)propertyChanged != (object)expected);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, value2, propertyChanged2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
                 }
-                while ((object)propertyChanged != (object)propertyChanged2);
+                while ((object)propertyChanged != (object)expected);
             }
         }
         
@@ -918,23 +918,23 @@ namespace NetLibrary.RateServiceWebReference {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, value2, propertyChanged2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
                 }
-                while ((object)propertyChanged != (object)propertyChanged2);
+                while ((object)propertyChanged != (object)expected);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, value2, propertyChanged2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
                 }
-                while ((object)propertyChanged != (object)propertyChanged2);
+                while ((object)propertyChanged != (object)expected);
             }
         }
         
@@ -1029,23 +1029,23 @@ namespace NetLibrary.RateServiceWebReference {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, value2, propertyChanged2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, expected);
                 }
-                while ((object)propertyChanged != (object)propertyChanged2);
+                while ((object)propertyChanged != (object)expected);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, value2, propertyChanged2);
+                    expected = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler remaining = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, remaining, expected);
                 }
-                while ((object)propertyChanged != (object)propertyChanged2);
+                while ((object)propertyChanged != (object)expected);
             }
         }
         
